@@ -1,3 +1,6 @@
+using System.IO;
+using System.Xml.Serialization;
+
 namespace RPMUpdater.RtaModConfig
 {
     public struct ModConfigValues
@@ -52,6 +55,26 @@ namespace RPMUpdater.RtaModConfig
             hidden = false,
             pov = false,
         };
+
+        public static ModConfigValues Load(string path)
+        {
+            if (!File.Exists(path))
+            {
+                return DEFAULT;
+            }
+            using (var stream = File.OpenRead(path))
+            {
+                return (ModConfigValues)new XmlSerializer(typeof(ModConfigValues)).Deserialize(stream);
+            }
+        }
+
+        public void Save(string path)
+        {
+            using (var stream = File.Create(path))
+            {
+                new XmlSerializer(typeof(ModConfigValues)).Serialize(stream, this);
+            }
+        }
 
         // have to offsetdown by 1 given there's an option for Prince
         public enum COUSIN_TAG
